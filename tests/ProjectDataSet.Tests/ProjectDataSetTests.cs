@@ -209,7 +209,8 @@ public class ProjectDataSetTests {
         var text = new StringWriter();
         serializer.Serialize(text, ds.ProjectInfo);
         var table = (ProjectDataSet.ProjectInfoDataTable)serializer.Deserialize(new StringReader(text.ToString()));
-        Assert.Equal(92.75m, Assert.Single(table.Cast<ProjectDataSet.ProjectInfoRow>()).Field<decimal>("FuelValue"));
+        ProjectDataSet.ProjectInfoRow back = Assert.Single(table.Cast<ProjectDataSet.ProjectInfoRow>());
+        Assert.Equal(("Canal", 92.75m), (back.PrjName, back.Field<decimal>("FuelValue")));
 
         var clone = Assert.IsType<ProjectDataSet.ProjectInfoDataTable>(ds.ProjectInfo.Clone());
         Assert.Empty(clone.Rows);
