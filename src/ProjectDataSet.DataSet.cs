@@ -269,13 +269,13 @@ namespace ProBIDplus {
             
             private global::System.Data.DataColumn columnFuelValue;
             
-            private ProjectInfoRowChangeEventHandler bc;
+            private ProjectInfoRowChangeEventHandler projectInfoRowChangingHandler;
             
-            private ProjectInfoRowChangeEventHandler bd;
+            private ProjectInfoRowChangeEventHandler projectInfoRowChangedHandler;
             
-            private ProjectInfoRowChangeEventHandler be;
+            private ProjectInfoRowChangeEventHandler projectInfoRowDeletingHandler;
             
-            private ProjectInfoRowChangeEventHandler bf;
+            private ProjectInfoRowChangeEventHandler projectInfoRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoDataTable() {
@@ -328,11 +328,11 @@ namespace ProBIDplus {
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bc = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.bc, value)));
+                    this.projectInfoRowChangingHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.projectInfoRowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bc = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.bc, value)));
+                    this.projectInfoRowChangingHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.projectInfoRowChangingHandler, value)));
                 }
             }
         }

@@ -9,33 +9,33 @@ namespace ProBIDplus {
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bd = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.bd, value)));
+                    this.projectInfoRowChangedHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.projectInfoRowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bd = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.bd, value)));
+                    this.projectInfoRowChangedHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.projectInfoRowChangedHandler, value)));
                 }
             }
             
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.be = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.be, value)));
+                    this.projectInfoRowDeletingHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.projectInfoRowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.be = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.be, value)));
+                    this.projectInfoRowDeletingHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.projectInfoRowDeletingHandler, value)));
                 }
             }
             
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bf = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.bf, value)));
+                    this.projectInfoRowDeletedHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.projectInfoRowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bf = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.bf, value)));
+                    this.projectInfoRowDeletedHandler = ((ProjectInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.projectInfoRowDeletedHandler, value)));
                 }
             }
             
@@ -180,32 +180,32 @@ namespace ProBIDplus {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bd != null)) {
-                    this.bd(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                if ((this.projectInfoRowChangedHandler != null)) {
+                    this.projectInfoRowChangedHandler(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bc != null)) {
-                    this.bc(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                if ((this.projectInfoRowChangingHandler != null)) {
+                    this.projectInfoRowChangingHandler(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bf != null)) {
-                    this.bf(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                if ((this.projectInfoRowDeletedHandler != null)) {
+                    this.projectInfoRowDeletedHandler(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.be != null)) {
-                    this.be(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                if ((this.projectInfoRowDeletingHandler != null)) {
+                    this.projectInfoRowDeletingHandler(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
                 }
             }
             
